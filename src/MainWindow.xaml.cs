@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -52,7 +53,7 @@ namespace Skyder
         {
             using (HttpClient client = new HttpClient())
             {
-                string apiUrl = "http://keys.example/KeyChecker.php";
+                string apiUrl = ConfigurationManager.AppSettings["apiUrl"];
 
                 // Paramètres à envoyer en POST
                 var postData = new List<KeyValuePair<string, string>>
